@@ -228,7 +228,7 @@ namespace ObroTra
                     {
                         if (number != "")
                         {
-                            if (sides.Count == 0)
+                            if (lastNumber == int.MinValue)
                             {
                                 sides[1] = group;
                                 lastNumber = 1;
