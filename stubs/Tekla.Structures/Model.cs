@@ -196,7 +196,7 @@ namespace Tekla.Structures.Model
             return new Vector(matrix.Transform(origin + vector) - matrix.Transform(origin));
         }
 
-        private bool Store()
+        internal bool Store()
         {
             ModelStore.Objects[this.Identifier.ID] = this.Copy(ModelStore.CurrentPlane.TransformationMatrixToGlobal);
             this.plane = ModelStore.CurrentPlane;

@@ -157,23 +157,28 @@ namespace Tekla.Structures
         /// <summary>As clicking the plug-in's icon: data from the current attributes, DefineInput, then Run; the component is kept when input was picked.</summary>
         public static Component StartPlugin(string pluginName)
         {
-            IDictionary<string, object> attributes = PluginRunner.CurrentAttributes(pluginName);
-            PluginBase plugin = PluginRunner.Create(pluginName, attributes);
+            PluginBase plugin = CreatePlugin(pluginName);
             List<PluginBase.InputDefinition> input = plugin.DefineInput();
             Component component = null;
             if (input.Count > 0)
             {
                 component = new Component { Name = pluginName };
-                foreach (KeyValuePair<string, object> attribute in attributes)
+                foreach (KeyValuePair<string, object> attribute in PluginRunner.CurrentAttributes(pluginName))
                 {
                     component.Attributes[attribute.Key] = attribute.Value;
                 }
                 component.Input.AddRange(input.Select(definition => definition.GetInput() as Identifier));
                 component.Identifier = new Identifier(ModelStore.NextId());
-                ModelStore.Objects[component.Identifier.ID] = component.Copy(ModelStore.CurrentPlane.TransformationMatrixToGlobal);
+                component.Store();
             }
             plugin.Run(input);
             return component;
+        }
+
+        /// <summary>The plug-in constructed with its data from the current attributes, as Tekla does before DefineInput.</summary>
+        public static PluginBase CreatePlugin(string pluginName)
+        {
+            return PluginRunner.Create(pluginName, PluginRunner.CurrentAttributes(pluginName));
         }
 
         /// <summary>Opens the plug-in's dialog as Tekla does: the form named by [PluginUserInterface] on the [Plugin] class, shown modally.</summary>
