@@ -1,6 +1,7 @@
 // Stand-in for the Tekla Structures API (Tekla.Structures.Model.Solid and Tekla.Structures.Solid): a solid as planar faces of one loop each.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Tekla.Structures.Geometry3d;
 
 namespace Tekla.Structures.Model
@@ -43,25 +44,31 @@ namespace Tekla.Structures.Model
 
 namespace Tekla.Structures.Solid
 {
-    public class FaceEnumerator
+    /// <summary>Steps through a solid's faces, a face's loop or a loop's vertices.</summary>
+    public abstract class SolidEnumerator<T>
     {
-        private readonly List<List<Point>> faces;
+        private readonly IList<T> items;
         private int index = -1;
 
-        internal FaceEnumerator(List<List<Point>> faces)
+        internal SolidEnumerator(IList<T> items)
         {
-            this.faces = faces;
+            this.items = items;
         }
 
-        public Face Current
+        public T Current
         {
-            get { return new Face(this.faces[this.index]); }
+            get { return this.items[this.index]; }
         }
 
         public bool MoveNext()
         {
-            return ++this.index < this.faces.Count;
+            return ++this.index < this.items.Count;
         }
+    }
+
+    public class FaceEnumerator : SolidEnumerator<Face>
+    {
+        internal FaceEnumerator(List<List<Point>> faces) : base(faces.Select(loop => new Face(loop)).ToList()) { }
     }
 
     public class Face
@@ -75,31 +82,13 @@ namespace Tekla.Structures.Solid
 
         public LoopEnumerator GetLoopEnumerator()
         {
-            return new LoopEnumerator(this.loop);
+            return new LoopEnumerator(new[] { new Loop(this.loop) });
         }
     }
 
-    public class LoopEnumerator
+    public class LoopEnumerator : SolidEnumerator<Loop>
     {
-        private readonly List<Point> loop;
-        private bool moved;
-
-        internal LoopEnumerator(List<Point> loop)
-        {
-            this.loop = loop;
-        }
-
-        public Loop Current
-        {
-            get { return new Loop(this.loop); }
-        }
-
-        public bool MoveNext()
-        {
-            bool first = !this.moved;
-            this.moved = true;
-            return first;
-        }
+        internal LoopEnumerator(IList<Loop> loops) : base(loops) { }
     }
 
     public class Loop
@@ -113,28 +102,12 @@ namespace Tekla.Structures.Solid
 
         public VertexEnumerator GetVertexEnumerator()
         {
-            return new VertexEnumerator(this.vertices);
+            return new VertexEnumerator(this.vertices.Select(vertex => new Point(vertex)).ToList());
         }
     }
 
-    public class VertexEnumerator
+    public class VertexEnumerator : SolidEnumerator<Point>
     {
-        private readonly List<Point> vertices;
-        private int index = -1;
-
-        internal VertexEnumerator(List<Point> vertices)
-        {
-            this.vertices = vertices;
-        }
-
-        public Point Current
-        {
-            get { return new Point(this.vertices[this.index]); }
-        }
-
-        public bool MoveNext()
-        {
-            return ++this.index < this.vertices.Count;
-        }
+        internal VertexEnumerator(IList<Point> vertices) : base(vertices) { }
     }
 }
