@@ -34,7 +34,7 @@ namespace ObroTra.Host
                 {
                     Execute(words);
                 }
-                catch (FormatException exception)
+                catch (Exception exception) when (exception is FormatException || exception is OverflowException)
                 {
                     Console.WriteLine("not done: " + exception.Message);
                 }

@@ -207,7 +207,7 @@ namespace ObroTra
 						Directory.CreateDirectory(environmentPath + appFolder);
 					}
 
-					if (Directory.Exists(environmentPath + appFolder) && !File.Exists(fileName))
+					if (Directory.Exists(environmentPath + appFolder) && !File.Exists(environmentPath + appFolder + "\\" + fileName))
 					{
 						string xmlVersion = "1.0.0.2";
 						saveVersionNumber = environmentPath + appFolder + "\\" + fileName;
@@ -425,89 +425,95 @@ namespace ObroTra
                         {
                             SetPlane setPlane = new SetPlane(model);
                             setPlane.Begin(modelObject.GetCoordinateSystem());
-
-                            cs_net_lib.Intersect.PlaneSolidIntersect planeSolidIntersect = new cs_net_lib.Intersect.PlaneSolidIntersect(model);
-
-                            double delta = 1.0; // define how close to the start or end of the part we are allowed to cut
-
-                            Point p1_1 = new Point(0.0, 0.0, modelObject.GetSolid().MinimumPoint.Z + delta);
-                            Point p1_2 = new Point(100.0, 0.0, modelObject.GetSolid().MinimumPoint.Z + delta);
-                            Point p1_3 = new Point(0.0, 100.0, modelObject.GetSolid().MinimumPoint.Z + delta);
-
-                            Point p2_1 = new Point(0.0, 0.0, modelObject.GetSolid().MaximumPoint.Z - delta);
-                            Point p2_2 = new Point(100.0, 0.0, modelObject.GetSolid().MaximumPoint.Z - delta);
-                            Point p2_3 = new Point(0.0, 100.0, modelObject.GetSolid().MaximumPoint.Z - delta);
-
-
-
-                            ArrayList planeIntersectResultList1 = planeSolidIntersect.PlaneIntersect(modelObject, p1_1, p1_2, p1_3, Solid.SolidCreationTypeEnum.HIGH_ACCURACY);
-                            ArrayList planeIntersectResultList2 = planeSolidIntersect.PlaneIntersect(modelObject, p2_1, p2_2, p2_3, Solid.SolidCreationTypeEnum.HIGH_ACCURACY);
-
-
-                            if (planeIntersectResultList1.Count > 0 && planeIntersectResultList2.Count > 0)
+                            try
                             {
-                                ArrayList maritimeBendList1 = RealignPoints(planeIntersectResultList1[0] as ArrayList);
-                                ArrayList maritimeBendList2 = RealignPoints(planeIntersectResultList2[0] as ArrayList);
 
-                                List<LineSegment> lineSegs1 = maritimeBendList1[0] as List<LineSegment>;
-                                List<LineSegment> lineSegs2 = maritimeBendList2[0] as List<LineSegment>;
+                                cs_net_lib.Intersect.PlaneSolidIntersect planeSolidIntersect = new cs_net_lib.Intersect.PlaneSolidIntersect(model);
 
-                                ArrayList listOpenSegments = new ArrayList();
-                                if (TeklaModelPlugin.GetPolygonArea(lineSegs1) > TeklaModelPlugin.GetPolygonArea(lineSegs2))
+                                double delta = 1.0; // define how close to the start or end of the part we are allowed to cut
+
+                                Point p1_1 = new Point(0.0, 0.0, modelObject.GetSolid().MinimumPoint.Z + delta);
+                                Point p1_2 = new Point(100.0, 0.0, modelObject.GetSolid().MinimumPoint.Z + delta);
+                                Point p1_3 = new Point(0.0, 100.0, modelObject.GetSolid().MinimumPoint.Z + delta);
+
+                                Point p2_1 = new Point(0.0, 0.0, modelObject.GetSolid().MaximumPoint.Z - delta);
+                                Point p2_2 = new Point(100.0, 0.0, modelObject.GetSolid().MaximumPoint.Z - delta);
+                                Point p2_3 = new Point(0.0, 100.0, modelObject.GetSolid().MaximumPoint.Z - delta);
+
+
+
+                                ArrayList planeIntersectResultList1 = planeSolidIntersect.PlaneIntersect(modelObject, p1_1, p1_2, p1_3, Solid.SolidCreationTypeEnum.HIGH_ACCURACY);
+                                ArrayList planeIntersectResultList2 = planeSolidIntersect.PlaneIntersect(modelObject, p2_1, p2_2, p2_3, Solid.SolidCreationTypeEnum.HIGH_ACCURACY);
+
+
+                                if (planeIntersectResultList1.Count > 0 && planeIntersectResultList2.Count > 0)
                                 {
-                                    listOpenSegments = maritimeBendList1[1] as ArrayList;
-                                }
-                                else
-                                {
-                                    listOpenSegments = maritimeBendList2[1] as ArrayList;
-                                }
+                                    ArrayList maritimeBendList1 = RealignPoints(planeIntersectResultList1[0] as ArrayList);
+                                    ArrayList maritimeBendList2 = RealignPoints(planeIntersectResultList2[0] as ArrayList);
 
+                                    List<LineSegment> lineSegs1 = maritimeBendList1[0] as List<LineSegment>;
+                                    List<LineSegment> lineSegs2 = maritimeBendList2[0] as List<LineSegment>;
 
-                                List<Point> sortedList = TeklaModelPlugin.GetSortedSolidList(listOpenSegments);
-
-
-                                ArrayList edgesInfo = TeklaModelPlugin.GetEdges(model, modelObject, sortedList);
-
-
-
-                                List<LineSegment> listAllEdgesFinal = new List<LineSegment>();
-                                foreach (LineSegment lineSegment in edgesInfo[1] as ArrayList)
-                                {
-                                    listAllEdgesFinal.Add(lineSegment);
-                                }
-
-
-
-
-
-                                ArrayList indexedEdges = TeklaModelPlugin.GetIndexedEdges(listAllEdgesFinal);
-
-                                int j = 0;
-                                foreach (ArrayList edges in indexedEdges)
-                                {
-                                    j++;
-                                    ArrayList edgeList = edges[0] as ArrayList;
-                                    if (edgeList.Count > 0)
+                                    ArrayList listOpenSegments = new ArrayList();
+                                    if (TeklaModelPlugin.GetPolygonArea(lineSegs1) > TeklaModelPlugin.GetPolygonArea(lineSegs2))
                                     {
-                                        Point p1 = (edgeList[0] as LineSegment).Point1;
-                                        Point p2 = (edgeList[edgeList.Count - 1] as LineSegment).Point2;
+                                        listOpenSegments = maritimeBendList1[1] as ArrayList;
+                                    }
+                                    else
+                                    {
+                                        listOpenSegments = maritimeBendList2[1] as ArrayList;
+                                    }
 
-                                        cs_net_lib.SetPlane setPlane1 = new cs_net_lib.SetPlane(model);
-                                        setPlane1.AddPoints(new Point[] { p1, p2 });
-                                        setPlane1.Begin(p1, new Vector(p2 - p1), new Vector(0.0, 0.0, 1.0));
 
-                                        GraphicsDrawer graphicsDrawer = new GraphicsDrawer();
-                                        Color color = new Color(GetRGBValue(0.0), GetRGBValue(205.0), GetRGBValue(50.0));
+                                    List<Point> sortedList = TeklaModelPlugin.GetSortedSolidList(listOpenSegments);
 
-                                        graphicsDrawer.DrawText(new Point(p1.X + (p2.X - p1.X) / 2.0, p1.Y, p1.Z), j.ToString(), color);
-                                        graphicsDrawer.DrawLineSegment(new LineSegment(p1, p2), color);
 
-                                        setPlane1.End();
+                                    ArrayList edgesInfo = TeklaModelPlugin.GetEdges(model, modelObject, sortedList);
+
+
+
+                                    List<LineSegment> listAllEdgesFinal = new List<LineSegment>();
+                                    foreach (LineSegment lineSegment in edgesInfo[1] as ArrayList)
+                                    {
+                                        listAllEdgesFinal.Add(lineSegment);
+                                    }
+
+
+
+
+
+                                    ArrayList indexedEdges = TeklaModelPlugin.GetIndexedEdges(listAllEdgesFinal);
+
+                                    int j = 0;
+                                    foreach (ArrayList edges in indexedEdges)
+                                    {
+                                        j++;
+                                        ArrayList edgeList = edges[0] as ArrayList;
+                                        if (edgeList.Count > 0)
+                                        {
+                                            Point p1 = (edgeList[0] as LineSegment).Point1;
+                                            Point p2 = (edgeList[edgeList.Count - 1] as LineSegment).Point2;
+
+                                            cs_net_lib.SetPlane setPlane1 = new cs_net_lib.SetPlane(model);
+                                            setPlane1.AddPoints(new Point[] { p1, p2 });
+                                            setPlane1.Begin(p1, new Vector(p2 - p1), new Vector(0.0, 0.0, 1.0));
+
+                                            GraphicsDrawer graphicsDrawer = new GraphicsDrawer();
+                                            Color color = new Color(GetRGBValue(0.0), GetRGBValue(205.0), GetRGBValue(50.0));
+
+                                            graphicsDrawer.DrawText(new Point(p1.X + (p2.X - p1.X) / 2.0, p1.Y, p1.Z), j.ToString(), color);
+                                            graphicsDrawer.DrawLineSegment(new LineSegment(p1, p2), color);
+
+                                            setPlane1.End();
+                                        }
                                     }
                                 }
-                            }
 
-                            setPlane.End();
+                            }
+                            finally
+                            {
+                                setPlane.End();
+                            }
                         }
                     }
                     break;

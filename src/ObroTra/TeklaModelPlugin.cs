@@ -94,27 +94,33 @@ namespace ObroTra
                         Part part = CurrentModel.SelectModelObject(identifier) as Part;
                         cs_net_lib.SetPlane setPlane = new cs_net_lib.SetPlane(CurrentModel);
                         setPlane.Begin(part.GetCoordinateSystem());
-                        partWidth = Distance.PointToPoint(
-                            new Point(part.GetSolid().MinimumPoint.X, part.GetSolid().MinimumPoint.Y),
-                            new Point(part.GetSolid().MaximumPoint.X, part.GetSolid().MaximumPoint.Y));
-
-                        cs_net_lib.Intersect.PlaneSolidIntersect planeIntersect = new cs_net_lib.Intersect.PlaneSolidIntersect(CurrentModel);
-                        ArrayList intersections = planeIntersect.PlaneIntersect(part, new Point(0, 0, 0), new Point(ReferenceLength, 0, 0), new Point(0, ReferenceLength, 0), Tekla.Structures.Model.Solid.SolidCreationTypeEnum.HIGH_ACCURACY);
-                        if (intersections.Count > 0)
+                        try
                         {
-                            ArrayList outlinePoints = intersections[0] as ArrayList;
-                            boundaryPoints = new List<BoundaryPoint>();
-                            List<Point> sortedPoints = GetSortedSolidList(outlinePoints);
-                            ArrayList edges = GetEdges(CurrentModel, part, sortedPoints);
-                            List<LineSegment> segments = new List<LineSegment>();
-                            foreach (LineSegment segment in edges[workSide] as ArrayList)
+                            partWidth = Distance.PointToPoint(
+                                new Point(part.GetSolid().MinimumPoint.X, part.GetSolid().MinimumPoint.Y),
+                                new Point(part.GetSolid().MaximumPoint.X, part.GetSolid().MaximumPoint.Y));
+
+                            cs_net_lib.Intersect.PlaneSolidIntersect planeIntersect = new cs_net_lib.Intersect.PlaneSolidIntersect(CurrentModel);
+                            ArrayList intersections = planeIntersect.PlaneIntersect(part, new Point(0, 0, 0), new Point(ReferenceLength, 0, 0), new Point(0, ReferenceLength, 0), Tekla.Structures.Model.Solid.SolidCreationTypeEnum.HIGH_ACCURACY);
+                            if (intersections.Count > 0)
                             {
-                                segments.Add(segment);
+                                ArrayList outlinePoints = intersections[0] as ArrayList;
+                                boundaryPoints = new List<BoundaryPoint>();
+                                List<Point> sortedPoints = GetSortedSolidList(outlinePoints);
+                                ArrayList edges = GetEdges(CurrentModel, part, sortedPoints);
+                                List<LineSegment> segments = new List<LineSegment>();
+                                foreach (LineSegment segment in edges[workSide] as ArrayList)
+                                {
+                                    segments.Add(segment);
+                                }
+                                double thickness = Convert.ToDouble(edges[2]);
+                                ArrayList indexedEdges = GetIndexedEdges(segments);
+                                List<pointPosition> positions = ClassifyEdges(segments);
+                                CreateBevels(part, indexedEdges, workSide, bevelSides, thickness, bevelOffset, CurrentModel, sortedPoints, positions);
                             }
-                            double thickness = Convert.ToDouble(edges[2]);
-                            ArrayList indexedEdges = GetIndexedEdges(segments);
-                            List<pointPosition> positions = ClassifyEdges(segments);
-                            CreateBevels(part, indexedEdges, workSide, bevelSides, thickness, bevelOffset, CurrentModel, sortedPoints, positions);
+                        }
+                        finally
+                        {
                             setPlane.End();
                         }
                     }
@@ -141,6 +147,7 @@ namespace ObroTra
             ParseSides(data.sidesTBox8String, ref sides, 8);
             ParseSides(data.sidesTBox9String, ref sides, 9);
             ParseSides(data.sidesTBox10String, ref sides, 10);
+            sides.Remove(0);
 
             int assigned = 0;
             int sideNumber = 1;

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -116,7 +117,10 @@ namespace ObroTra.Tests
         {
             ContourPlate first = Plate("0,0 50,0 50,50 0,50");
             ContourPlate second = Plate("100,0 150,0 150,50 100,50");
-            Select(first, second);
+            Console.SetIn(new StringReader("select 99999999999\nselect " + first.Identifier.ID + " " + second.Identifier.ID + "\nquit\n"));
+            string selected = Output(ObroTra.Host.Program.Main);
+            Assert.Contains("not done", selected);
+            Assert.Contains("selected 2", selected);
             Form form = OpenDialog();
             int before = Objects<Component>().Count;
             Find<Control>(form, "createPluginOnSelected1").Controls.Cast<Button>().Single().PerformClick();

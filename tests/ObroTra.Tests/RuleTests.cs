@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using Tekla.Structures.Geometry3d;
 using Tekla.Structures.Model;
 using Xunit;
@@ -36,6 +37,10 @@ namespace ObroTra.Tests
             Assert.Equal(new[] { true, false, true }, sides.Select(side => side.FirstIsZero));
             Assert.Equal(10, sides[0].Amount);
             Assert.Equal(0, Field<int>(plugin, "workSide"));
+
+            TeklaModelPlugin zero = new TeklaModelPlugin(Data("0 2"));
+            Assert.True(Task.Run(() => Call(zero, "ReadSideSettings")).Wait(5000));
+            Assert.Equal(new[] { false, true }, Field<List<ZeroFlagSet>>(zero, "bevelSides").Select(side => side.FirstIsZero));
         }
 
         [Fact]
