@@ -98,7 +98,10 @@ namespace ObroTra.Host
                 throw new FormatException("a plate needs three points or more");
             }
             plate.Position.Depth = Position.DepthEnum.MIDDLE;
-            plate.Insert();
+            if (!plate.Insert())
+            {
+                throw new FormatException("the model did not take the plate");
+            }
             Console.WriteLine("plate " + plate.Identifier.ID);
         }
 
