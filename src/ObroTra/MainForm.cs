@@ -209,11 +209,11 @@ namespace ObroTra
 
 					if (Directory.Exists(environmentPath + appFolder) && !File.Exists(environmentPath + appFolder + "\\" + fileName))
 					{
-						string xmlVersion = "1.0.0.2";
+						string version = "1.0.0.2";
 						saveVersionNumber = environmentPath + appFolder + "\\" + fileName;
 
 						StreamWriter writer = new StreamWriter(saveVersionNumber);
-						writer.WriteLine(xmlVersion);
+						writer.WriteLine(version);
 						writer.Close();
 						saveVersionNumber = "xxx";
 					}
@@ -356,8 +356,8 @@ namespace ObroTra
 		/// <param name="e"></param>
 		private void PlugInExitHandler(object sender, FormClosedEventArgs e)
 		{
-			Model m = new Model();
-			if (m != null && SaveVersionNumber != null)
+			Model model = new Model();
+			if (model != null && SaveVersionNumber != null)
 			{
 				Tekla.Structures.Model.Operations.Operation.RunMacro(saveVersionNumber);
 			}
@@ -448,24 +448,24 @@ namespace ObroTra
 
                                 if (planeIntersectResultList1.Count > 0 && planeIntersectResultList2.Count > 0)
                                 {
-                                    ArrayList maritimeBendList1 = RealignPoints(planeIntersectResultList1[0] as ArrayList);
-                                    ArrayList maritimeBendList2 = RealignPoints(planeIntersectResultList2[0] as ArrayList);
+                                    ArrayList realignedList1 = RealignPoints(planeIntersectResultList1[0] as ArrayList);
+                                    ArrayList realignedList2 = RealignPoints(planeIntersectResultList2[0] as ArrayList);
 
-                                    List<LineSegment> lineSegs1 = maritimeBendList1[0] as List<LineSegment>;
-                                    List<LineSegment> lineSegs2 = maritimeBendList2[0] as List<LineSegment>;
+                                    List<LineSegment> lineSegs1 = realignedList1[0] as List<LineSegment>;
+                                    List<LineSegment> lineSegs2 = realignedList2[0] as List<LineSegment>;
 
-                                    ArrayList listOpenSegments = new ArrayList();
+                                    ArrayList outlinePoints = new ArrayList();
                                     if (TeklaModelPlugin.GetPolygonArea(lineSegs1) > TeklaModelPlugin.GetPolygonArea(lineSegs2))
                                     {
-                                        listOpenSegments = maritimeBendList1[1] as ArrayList;
+                                        outlinePoints = realignedList1[1] as ArrayList;
                                     }
                                     else
                                     {
-                                        listOpenSegments = maritimeBendList2[1] as ArrayList;
+                                        outlinePoints = realignedList2[1] as ArrayList;
                                     }
 
 
-                                    List<Point> sortedList = TeklaModelPlugin.GetSortedSolidList(listOpenSegments);
+                                    List<Point> sortedList = TeklaModelPlugin.GetSortedSolidList(outlinePoints);
 
 
                                     ArrayList edgesInfo = TeklaModelPlugin.GetEdges(model, modelObject, sortedList);
@@ -519,9 +519,9 @@ namespace ObroTra
                     break;
                 }
             }
-            catch (Exception Exc)
+            catch (Exception exception)
             {
-                Exc.ToString();
+                exception.ToString();
             }
 		}
 
@@ -530,41 +530,41 @@ namespace ObroTra
 		/// Skips points that lie within 1.0 of the last kept point.  Returns a list whose first entry holds
 		/// the segments between the kept points and whose second entry holds the kept point for each input point.
 		/// </summary>
-		/// <param name="sortedList"></param>
+		/// <param name="points"></param>
 		/// <returns></returns>
-		private ArrayList RealignPoints(ArrayList sortedList)
+		private ArrayList RealignPoints(ArrayList points)
 		{
-			ArrayList newListOpenSegments = new ArrayList();
+			ArrayList keptPoints = new ArrayList();
 			
-			List<LineSegment> listOpenEdges = new List<LineSegment>();
-			ArrayList arrayListOpenEdges = new ArrayList();
+			List<LineSegment> segments = new List<LineSegment>();
+			ArrayList realigned = new ArrayList();
 			
 			Point prevPoint = new Point();
 			Point point = new Point();
 
-			for (int i = 0; i < sortedList.Count; i++)
+			for (int i = 0; i < points.Count; i++)
 			{
 				if (i == 0)
 				{
-					prevPoint = (sortedList[0] as Point);
+					prevPoint = (points[0] as Point);
 				}
 				else
 				{
-					point = (sortedList[i] as Point);
+					point = (points[i] as Point);
 
 					if (Compare.GT(Distance.PointToPoint(prevPoint, point), 1.0))
 					{
-						listOpenEdges.Add(new LineSegment(prevPoint, point));
+						segments.Add(new LineSegment(prevPoint, point));
 						prevPoint = new Point(point);
 					}
 				}
 
-				newListOpenSegments.Add(prevPoint);
+				keptPoints.Add(prevPoint);
 			}
-			arrayListOpenEdges.Add(listOpenEdges);
-			arrayListOpenEdges.Add(newListOpenSegments);
+			realigned.Add(segments);
+			realigned.Add(keptPoints);
 
-			return arrayListOpenEdges;
+			return realigned;
 		}
 
 		protected override void Dispose(bool disposing)
