@@ -289,64 +289,64 @@ namespace ObroTra
 			Close();
 		}
 
-		void CreateCutpartComboBoxSelectedIndexChanged(object sender, System.EventArgs e)
+		void BevelCBox1SelectedValueChanged(object sender, System.EventArgs e)
 		{
 
-			EnableDisableCutpartAttributions(cutpartCreateComboBox, ref cutpartOptionComboBox);
+			EnableDisableHolesComboBox(cutpartCreateComboBox, ref cutpartOptionComboBox);
 		}
 
-		void CreateSideRemovalSelectedIndexChanged(object sender, System.EventArgs e)
+		void BevelCBox2SelectedValueChanged(object sender, System.EventArgs e)
 		{
 
-			EnableDisableCutpartAttributions(sideRemovalCreateComboBox, ref sideRemovalOptionComboBox);
+			EnableDisableHolesComboBox(sideRemovalCreateComboBox, ref sideRemovalOptionComboBox);
 		}
 
-		void CreateThermalCutpartSelectedIndexChanged(object sender, System.EventArgs e)
+		void BevelCBox3SelectedValueChanged(object sender, System.EventArgs e)
 		{
 
-			EnableDisableCutpartAttributions(thermalCutpartCreateComboBox, ref thermalCutpartOptionComboBox);
+			EnableDisableHolesComboBox(thermalCutpartCreateComboBox, ref thermalCutpartOptionComboBox);
 		}
 
-		private void MakeCutpartSelectedIndexChanged(object sender, System.EventArgs e)
+		private void BevelCBox4SelectedValueChanged(object sender, System.EventArgs e)
 		{
 
-			EnableDisableCutpartAttributions(makeCutpartCreateComboBox, ref makeCutpartOptionComboBox);
+			EnableDisableHolesComboBox(makeCutpartCreateComboBox, ref makeCutpartOptionComboBox);
 		}
 
-		private void CreatePhantomSelectedIndexChanged(object sender, System.EventArgs e)
+		private void BevelCBox5SelectedValueChanged(object sender, System.EventArgs e)
 		{
 
-			EnableDisableCutpartAttributions(phantomCreateComboBox, ref phantomOptionComboBox);
+			EnableDisableHolesComboBox(phantomCreateComboBox, ref phantomOptionComboBox);
 		}
 
-		private void CreatePhantomOtherEndSelectedIndexChanged(object sender, System.EventArgs e)
+		private void BevelCBox6SelectedValueChanged(object sender, System.EventArgs e)
 		{
 
-			EnableDisableCutpartAttributions(phantomOtherEndCreateComboBox, ref phantomOtherEndOptionComboBox);
+			EnableDisableHolesComboBox(phantomOtherEndCreateComboBox, ref phantomOtherEndOptionComboBox);
 		}
 
-		private void CreatePhantom2BasedOnBurnedInSelectedIndexChanged(object sender, System.EventArgs e)
+		private void BevelCBox7SelectedValueChanged(object sender, System.EventArgs e)
 		{
 
-			EnableDisableCutpartAttributions(phantom2CreateComboBox, ref phantom2OptionComboBox);
+			EnableDisableHolesComboBox(phantom2CreateComboBox, ref phantom2OptionComboBox);
 		}
 
-		private void CreatePhantom2OtherEndSelectedIndexChanged(object sender, System.EventArgs e)
+		private void BevelCBox8SelectedValueChanged(object sender, System.EventArgs e)
 		{
 
-			EnableDisableCutpartAttributions(phantom2OtherEndCreateComboBox, ref phantom2OtherEndOptionComboBox);
+			EnableDisableHolesComboBox(phantom2OtherEndCreateComboBox, ref phantom2OtherEndOptionComboBox);
 		}
 
-		private void CreatePhantom3_AFullPhantomSelectedIndexChanged(object sender, System.EventArgs e)
+		private void BevelCBox9SelectedValueChanged(object sender, System.EventArgs e)
 		{
 
-			EnableDisableCutpartAttributions(phantom3CreateComboBox, ref phantom3OptionComboBox);
+			EnableDisableHolesComboBox(phantom3CreateComboBox, ref phantom3OptionComboBox);
 		}
 
-		private void CreatePhantom3_AFullPhantomOtherEndSelectedIndexChanged(object sender, System.EventArgs e)
+		private void BevelCBox10SelectedValueChanged(object sender, System.EventArgs e)
 		{
 
-			EnableDisableCutpartAttributions(phantom3OtherEndCreateComboBox, ref phantom3OtherEndOptionComboBox);
+			EnableDisableHolesComboBox(phantom3OtherEndCreateComboBox, ref phantom3OtherEndOptionComboBox);
 		}
 
 		/// <summary>
@@ -364,16 +364,16 @@ namespace ObroTra
 		}
 
 		/// <summary>
-		/// Enables the second combo box when the first one has its first entry selected, otherwise disables it.
+		/// Enables the holes combo box while the bevel combo box has its first entry ("Yes") selected, otherwise disables it.
 		/// </summary>
-		/// <param name="comboBox1"></param>
-		/// <param name="comboBox2"></param>
-		private void EnableDisableCutpartAttributions(ComboBox comboBox1, ref ComboBox comboBox2)
+		/// <param name="bevelComboBox"></param>
+		/// <param name="holesComboBox"></param>
+		private void EnableDisableHolesComboBox(ComboBox bevelComboBox, ref ComboBox holesComboBox)
 		{
-			if (comboBox1.SelectedIndex == 0)
-				comboBox2.Enabled = true;
+			if (bevelComboBox.SelectedIndex == 0)
+				holesComboBox.Enabled = true;
 			else
-				comboBox2.Enabled = false;
+				holesComboBox.Enabled = false;
 		}
 
 
@@ -1325,7 +1325,7 @@ namespace ObroTra
 			phantom3OtherEndCreateComboBox.Name = StringTable.Lookup(33798);
 			phantom3OtherEndCreateComboBox.Size = new System.Drawing.Size(86, 21);
 			phantom3OtherEndCreateComboBox.TabIndex = 94;
-			phantom3OtherEndCreateComboBox.SelectedValueChanged += new EventHandler(CreatePhantom3_AFullPhantomOtherEndSelectedIndexChanged);
+			phantom3OtherEndCreateComboBox.SelectedValueChanged += new EventHandler(BevelCBox10SelectedValueChanged);
 			//
 			// phantom3OptionCheckBox
 			//
@@ -1455,7 +1455,7 @@ namespace ObroTra
 			phantom3CreateComboBox.Name = StringTable.Lookup(33657);
 			phantom3CreateComboBox.Size = new System.Drawing.Size(86, 21);
 			phantom3CreateComboBox.TabIndex = 84;
-			phantom3CreateComboBox.SelectedValueChanged += new EventHandler(CreatePhantom3_AFullPhantomSelectedIndexChanged);
+			phantom3CreateComboBox.SelectedValueChanged += new EventHandler(BevelCBox9SelectedValueChanged);
 			//
 			// phantom2OtherEndOptionCheckBox
 			//
@@ -1573,7 +1573,7 @@ namespace ObroTra
 			phantom2OtherEndCreateComboBox.Name = StringTable.Lookup(33553);
 			phantom2OtherEndCreateComboBox.Size = new System.Drawing.Size(86, 21);
 			phantom2OtherEndCreateComboBox.TabIndex = 75;
-			phantom2OtherEndCreateComboBox.SelectedValueChanged += new EventHandler(CreatePhantom2OtherEndSelectedIndexChanged);
+			phantom2OtherEndCreateComboBox.SelectedValueChanged += new EventHandler(BevelCBox8SelectedValueChanged);
 			//
 			// phantom2OtherEndLabel
 			//
@@ -1715,7 +1715,7 @@ namespace ObroTra
 			phantom2CreateComboBox.Name = StringTable.Lookup(33449);
 			phantom2CreateComboBox.Size = new System.Drawing.Size(86, 21);
 			phantom2CreateComboBox.TabIndex = 64;
-			phantom2CreateComboBox.SelectedValueChanged += new EventHandler(CreatePhantom2BasedOnBurnedInSelectedIndexChanged);
+			phantom2CreateComboBox.SelectedValueChanged += new EventHandler(BevelCBox7SelectedValueChanged);
 			//
 			// phantomOtherEndOptionCheckBox
 			//
@@ -1845,7 +1845,7 @@ namespace ObroTra
 			phantomOtherEndCreateComboBox.Name = StringTable.Lookup(33345);
 			phantomOtherEndCreateComboBox.Size = new System.Drawing.Size(86, 21);
 			phantomOtherEndCreateComboBox.TabIndex = 54;
-			phantomOtherEndCreateComboBox.SelectedValueChanged += new EventHandler(CreatePhantomOtherEndSelectedIndexChanged);
+			phantomOtherEndCreateComboBox.SelectedValueChanged += new EventHandler(BevelCBox6SelectedValueChanged);
 			//
 			// phantomOptionCheckBox
 			//
@@ -1975,7 +1975,7 @@ namespace ObroTra
 			phantomCreateComboBox.Name = StringTable.Lookup(33241);
 			phantomCreateComboBox.Size = new System.Drawing.Size(86, 21);
 			phantomCreateComboBox.TabIndex = 44;
-			phantomCreateComboBox.SelectedValueChanged += new EventHandler(CreatePhantomSelectedIndexChanged);
+			phantomCreateComboBox.SelectedValueChanged += new EventHandler(BevelCBox5SelectedValueChanged);
 			//
 			// makeCutpartOptionLabel
 			//
@@ -2093,7 +2093,7 @@ namespace ObroTra
 			makeCutpartCreateComboBox.Name = StringTable.Lookup(33129);
 			makeCutpartCreateComboBox.Size = new System.Drawing.Size(86, 21);
 			makeCutpartCreateComboBox.TabIndex = 35;
-			makeCutpartCreateComboBox.SelectedValueChanged += new EventHandler(MakeCutpartSelectedIndexChanged);
+			makeCutpartCreateComboBox.SelectedValueChanged += new EventHandler(BevelCBox4SelectedValueChanged);
 			//
 			// makeCutpartLabel
 			//
@@ -2223,7 +2223,7 @@ namespace ObroTra
 			thermalCutpartCreateComboBox.Name = StringTable.Lookup(33034);
 			thermalCutpartCreateComboBox.Size = new System.Drawing.Size(86, 21);
 			thermalCutpartCreateComboBox.TabIndex = 25;
-			thermalCutpartCreateComboBox.SelectedValueChanged += new EventHandler(CreateThermalCutpartSelectedIndexChanged);
+			thermalCutpartCreateComboBox.SelectedValueChanged += new EventHandler(BevelCBox3SelectedValueChanged);
 			//
 			// thermalCutpartLabel
 			//
@@ -2353,7 +2353,7 @@ namespace ObroTra
 			sideRemovalCreateComboBox.Name = StringTable.Lookup(32943);
 			sideRemovalCreateComboBox.Size = new System.Drawing.Size(86, 21);
 			sideRemovalCreateComboBox.TabIndex = 15;
-			sideRemovalCreateComboBox.SelectedValueChanged += new EventHandler(CreateSideRemovalSelectedIndexChanged);
+			sideRemovalCreateComboBox.SelectedValueChanged += new EventHandler(BevelCBox2SelectedValueChanged);
 			//
 			// sideRemovalLabel
 			//
@@ -2470,7 +2470,7 @@ namespace ObroTra
 			cutpartCreateComboBox.Name = StringTable.Lookup(32832);
 			cutpartCreateComboBox.Size = new System.Drawing.Size(86, 21);
 			cutpartCreateComboBox.TabIndex = 6;
-			cutpartCreateComboBox.SelectedValueChanged += new EventHandler(CreateCutpartComboBoxSelectedIndexChanged);
+			cutpartCreateComboBox.SelectedValueChanged += new EventHandler(BevelCBox1SelectedValueChanged);
 			//
 			// cutpartLabel
 			//
