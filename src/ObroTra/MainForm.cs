@@ -415,7 +415,7 @@ namespace ObroTra
                     if (componentInput == null)
                         break;
 
-                    foreach (object inputObject in componentInput as IEnumerable)
+                    foreach (object inputObject in componentInput)
                     {
                         InputItem inputItem = inputObject as InputItem;
                         if (inputItem == null)
